@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace PanelBarTest
+{
+    public partial class App : Application
+    {
+    }
+}
